@@ -1,0 +1,167 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Personal.Backup.Utility;
+using Personal.Backup.Utility.Classes;
+using Personal.Backup.Utility.Properties;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    sealed class ModuleInitializerAttribute : Attribute
+    {
+    }
+}
+
+namespace Tests
+{
+    /// <summary>
+    /// Runs the program's forms as a user would, in a temporary home so that no real settings or files are touched.
+    /// </summary>
+    static class Harness
+    {
+        public static readonly string Root = Path.Combine(Path.GetTempPath(), "pbu-tests-" + Guid.NewGuid().ToString("N"));
+
+        /// <summary>Runs as the test assembly loads, before the program's classes read the user's folders.</summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Init()
+        {
+            Directory.CreateDirectory(Root);
+            Environment.SetEnvironmentVariable("HOME", Root);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Root, ".config"));
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Root, ".local", "share"));
+        }
+
+        /// <summary>A user who starts the program for the first time: default settings, no key file.</summary>
+        public static void NewUser()
+        {
+            Settings.Default.Reset();
+            Settings.Default.UpdateSettings = false;
+            File.Delete(GlobalVariables.KeyFile);
+            GlobalVariables.Validated = false;
+            AppFunctions.HasErrorsLogged = false;
+        }
+
+        /// <summary>Makes a folder under the temporary home holding the given files (paths may name subfolders).</summary>
+        public static string Folder(string name, params string[] files)
+        {
+            string folder = Path.Combine(Root, name + "-" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            Directory.CreateDirectory(folder);
+            foreach (string file in files)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(folder, file)));
+                File.WriteAllText(Path.Combine(folder, file), "content of " + file);
+            }
+            return folder;
+        }
+
+        /// <summary>Shows the main window as Program does and lets its start-up threads read the registration state.</summary>
+        public static MainForm ShowMainForm()
+        {
+            MainForm form = new MainForm();
+            form.Show();
+            Application.DoEvents();
+            Thread.Sleep(500);
+            return form;
+        }
+
+        /// <summary>Handles the window system's messages until the condition holds, five seconds at most.</summary>
+        public static void Pump(Func<bool> condition)
+        {
+            for (DateTime deadline = DateTime.Now.AddSeconds(5); !condition() && DateTime.Now < deadline; Thread.Sleep(20))
+            {
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>
+        /// Hands every open window to the handler until it returns true; this answers the modal windows that the code
+        /// under test shows. Windows left open after 30 seconds are closed.
+        /// </summary>
+        public static void OnModal(Func<Form, bool> handler)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            DateTime deadline = DateTime.Now.AddSeconds(30);
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (form.Visible && handler(form))
+                    {
+                        timer.Dispose();
+                        return;
+                    }
+                }
+                if (DateTime.Now > deadline)
+                {
+                    timer.Dispose();
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        form.Close();
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Closes the next message box and returns a holder that receives its text.</summary>
+        public static Func<string> CloseMessageBox(string button = null)
+        {
+            string text = null;
+            OnModal(form =>
+            {
+                FieldInfo field = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (field == null)
+                {
+                    return false;
+                }
+                text = (string)field.GetValue(form);
+                Button answer = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
+                if (answer != null)
+                {
+                    answer.PerformClick();
+                }
+                else
+                {
+                    form.Close();
+                }
+                return true;
+            });
+            return () => text;
+        }
+
+        /// <summary>Finds a button by its caption anywhere on the form.</summary>
+        public static Button FindButton(Control parent, string text)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                Button found = control as Button;
+                if (found == null || found.Text != text)
+                {
+                    found = FindButton(control, text);
+                }
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static void Call(object owner, string method, params object[] args)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+        }
+    }
+}
