@@ -17,6 +17,7 @@ namespace Tests
         private readonly string desktop = Harness.Folder("desk", "notes.txt");
         private readonly string backup = Harness.Folder("backup");
         private readonly string log = Harness.Folder("log");
+        private readonly string outlook = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Microsoft", "Outlook");
 
         public BackupTests()
         {
@@ -25,12 +26,13 @@ namespace Tests
             Settings.Default.my_documents_location = documents + "\\";
             Settings.Default.my_desktop_location = desktop + "\\";
             Settings.Default.output_log_location = log + "\\";
+            Directory.CreateDirectory(outlook);
+            File.WriteAllText(Path.Combine(outlook, "mail.pst"), "content of mail.pst");
         }
 
-        /// <summary>Ticks Documents and Desktop, chooses the backup folder and saves, as the user does.</summary>
+        /// <summary>Ticks Documents and Desktop beside the Outlook files, chooses the backup folder and saves, as the user does.</summary>
         private static void SaveSelection(MainForm form, string backupLocation)
         {
-            Harness.Get<CheckBoxX>(form, "cbPst").Checked = false;
             Harness.Get<CheckBoxX>(form, "cbMyDocuments").Checked = true;
             Harness.Get<CheckBoxX>(form, "cbMyDesktop").Checked = true;
             Harness.Get<TextBoxX>(form, "txtBackupLocation").Text = backupLocation + "\\";
@@ -75,6 +77,7 @@ namespace Tests
                 DateTime started = DateTime.Now.AddSeconds(-1);
                 BackupNow(form);
 
+                AssertCopied(outlook, "mail.pst");
                 AssertCopied(documents, "letter.txt", "taxes/2026.txt");
                 AssertCopied(desktop, "notes.txt");
                 Assert.Contains("Backup Completed", File.ReadAllText(Path.Combine(log, "log.txt")));
@@ -108,13 +111,20 @@ namespace Tests
         }
 
         [Fact]
-        public void AMissingFolderIsLoggedAndTheOthersAreStillCopied()
+        public void AMissingFolderIsLoggedAndAlertedByEmailAndTheOthersAreStillCopied()
         {
             Settings.Default.my_desktop_location = Path.Combine(Harness.Root, "missing") + "\\";
+            Settings.Default.email_notification = true;
+            Settings.Default.email_server = "127.0.0.1";
+            Settings.Default.email_address = "me@example.com";
+            using (MailServer server = new MailServer())
             using (MainForm form = Harness.ShowMainForm())
             {
+                Settings.Default.email_port = server.Port;
                 SaveSelection(form, backup);
                 BackupNow(form);
+
+                Assert.Contains("Subject: Personal Backup Utility (Backup Completed with Errors) Manual Backup", server.Received());
 
                 AssertCopied(documents, "letter.txt", "taxes/2026.txt");
                 Assert.True(AppFunctions.HasErrorsLogged);

@@ -1,9 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -34,12 +29,22 @@ namespace Tests
         public void SavedValuesComeBackAndLoadDefaultsRestoresTheFolders()
         {
             string documents = Harness.Folder("docs");
-            using (Defaults defaults = ShowDefaults())
+            using (MainForm form = Harness.ShowMainForm())
             {
-                Harness.Get<TextBoxX>(defaults, "txtMyDocuments").Text = documents + "\\";
-                Harness.Get<TextBoxX>(defaults, "txtHost").Text = "smtp.example.com";
-                Harness.Get<IntegerInput>(defaults, "txtPort").Value = 2525;
-                Harness.Get<ButtonX>(defaults, "btnSaveLocations").PerformClick();
+                Harness.OnModal(f =>
+                {
+                    if (!(f is Defaults))
+                    {
+                        return false;
+                    }
+                    Harness.Get<TextBoxX>(f, "txtMyDocuments").Text = documents + "\\";
+                    Harness.Get<TextBoxX>(f, "txtHost").Text = "smtp.example.com";
+                    Harness.Get<IntegerInput>(f, "txtPort").Value = 2525;
+                    Harness.Get<ButtonX>(f, "btnSaveLocations").PerformClick();
+                    f.Close();
+                    return true;
+                });
+                Harness.FindButton(form, "Defaults").PerformClick();
             }
             Assert.False(Settings.Default.first_time_setup);
 
@@ -79,69 +84,29 @@ namespace Tests
             }
         }
 
-        /// <summary>Answers one SMTP session on the listener and returns what the client sent.</summary>
-        private static string ReceiveMail(TcpListener listener)
-        {
-            List<string> received = new List<string>();
-            using (TcpClient client = listener.AcceptTcpClient())
-            using (StreamReader reader = new StreamReader(client.GetStream()))
-            using (StreamWriter writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
-            {
-                writer.WriteLine("220 localhost ready");
-                bool data = false;
-                for (string line = reader.ReadLine(); line != null; line = reader.ReadLine())
-                {
-                    received.Add(line);
-                    if (data)
-                    {
-                        if (line == ".")
-                        {
-                            data = false;
-                            writer.WriteLine("250 queued");
-                        }
-                        continue;
-                    }
-                    string command = line.Split(' ')[0].ToUpperInvariant();
-                    writer.WriteLine(command == "DATA" ? "354 go ahead" : command == "QUIT" ? "221 bye" : "250 ok");
-                    data = command == "DATA";
-                    if (command == "QUIT")
-                    {
-                        break;
-                    }
-                }
-            }
-            return string.Join("\n", received);
-        }
-
         [Fact]
         public void TheTestEmailIsDeliveredToTheSavedServerAndAFailureIsShown()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            string mail = null;
-            Thread server = new Thread(() => mail = ReceiveMail(listener));
-            server.Start();
-
+            MailServer server = new MailServer();
             using (Defaults defaults = ShowDefaults())
             {
                 GlobalVariables.Validated = true;
                 Harness.Get<CheckBoxX>(defaults, "cbEmailNotifications").Checked = true;
                 Harness.Get<TextBoxX>(defaults, "txtHost").Text = "127.0.0.1";
-                Harness.Get<IntegerInput>(defaults, "txtPort").Value = port;
+                Harness.Get<IntegerInput>(defaults, "txtPort").Value = server.Port;
                 Harness.Get<TextBoxX>(defaults, "txtEmailAddress").Text = "me@example.com";
                 Harness.Get<ButtonX>(defaults, "btnSaveLocations").PerformClick();
 
                 var shown = Harness.CloseMessageBox();
                 Harness.Get<ButtonX>(defaults, "btnTest").PerformClick();
                 Assert.Equal("The Test Email was sent Successfully!", shown());
-                Assert.True(server.Join(10000));
+                string mail = server.Received();
                 Assert.Contains("RCPT TO:<me@example.com>", mail);
                 Assert.Contains("Subject: Personal Backup Utility (Test Email) Test Message", mail);
                 Assert.Contains("text/html", mail);
                 Assert.Contains("If you received this email your settings are working correctly:<br><br>", mail);
 
-                listener.Stop();
+                server.Dispose();
                 shown = Harness.CloseMessageBox();
                 Harness.Get<ButtonX>(defaults, "btnTest").PerformClick();
                 Assert.StartsWith("There was an error emailing the test message: ", shown());

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -22,7 +25,7 @@ namespace System.Runtime.CompilerServices
 namespace Tests
 {
     /// <summary>
-    /// Runs the program's forms as a user would, in a temporary home so that no real settings or files are touched.
+    /// Runs the program's forms as a user would, with the settings, key file and scheduled tasks in temporary folders, away from the real user's.
     /// </summary>
     static class Harness
     {
@@ -33,12 +36,14 @@ namespace Tests
         internal static void Init()
         {
             Directory.CreateDirectory(Root);
-            Environment.SetEnvironmentVariable("HOME", Root);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Root, ".config"));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Root, ".local", "share"));
         }
 
-        /// <summary>A user who starts the program for the first time: default settings, no key file.</summary>
+        /// <summary>
+        /// A user with default settings and no key file. UpdateSettings is cleared, as after the first start of this version,
+        /// so that the settings a test sets are not replaced by an upgrade.
+        /// </summary>
         public static void NewUser()
         {
             Settings.Default.Reset();
@@ -162,6 +167,67 @@ namespace Tests
         public static void Call(object owner, string method, params object[] args)
         {
             owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+        }
+    }
+
+    /// <summary>An SMTP server on 127.0.0.1 that answers one session and keeps what the client sent.</summary>
+    sealed class MailServer : IDisposable
+    {
+        private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        private readonly Thread thread;
+        private readonly List<string> received = new List<string>();
+
+        public MailServer()
+        {
+            listener.Start();
+            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            thread = new Thread(Serve) { IsBackground = true };
+            thread.Start();
+        }
+
+        public int Port { get; }
+
+        /// <summary>Waits for the session to end and returns its lines.</summary>
+        public string Received()
+        {
+            Assert.True(thread.Join(10000));
+            return string.Join("\n", received);
+        }
+
+        private void Serve()
+        {
+            using (TcpClient client = listener.AcceptTcpClient())
+            using (StreamReader reader = new StreamReader(client.GetStream()))
+            using (StreamWriter writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
+            {
+                writer.WriteLine("220 localhost ready");
+                bool data = false;
+                for (string line = reader.ReadLine(); line != null; line = reader.ReadLine())
+                {
+                    received.Add(line);
+                    if (data)
+                    {
+                        data = line != ".";
+                        if (!data)
+                        {
+                            writer.WriteLine("250 queued");
+                        }
+                        continue;
+                    }
+                    string command = line.Split(' ')[0].ToUpperInvariant();
+                    writer.WriteLine(command == "DATA" ? "354 go ahead" : command == "QUIT" ? "221 bye" : "250 ok");
+                    data = command == "DATA";
+                    if (command == "QUIT")
+                    {
+                        break;
+                    }
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            listener.Stop();
         }
     }
 }

@@ -18,6 +18,7 @@ namespace Tests
         [Fact]
         public void FirstStartLoadsThePerUserDefaultFoldersAndShowsTheLastBackup()
         {
+            Settings.Default.UpdateSettings = true;
             using (MainForm form = Harness.ShowMainForm())
             {
                 Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\", Settings.Default.my_documents_location);

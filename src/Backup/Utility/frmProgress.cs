@@ -69,7 +69,7 @@ namespace Personal.Backup.Utility
             Directory.CreateDirectory(target);
             foreach (FileInfo file in files)
             {
-                backgroundWorker.ReportProgress(totalFiles == 0 ? 100 : copiedFiles * 100 / totalFiles, file.FullName);
+                backgroundWorker.ReportProgress(Math.Min(100, copiedFiles * 100 / Math.Max(1, totalFiles)), file.FullName);
                 try
                 {
                     file.CopyTo(Path.Combine(target, file.Name), true);
