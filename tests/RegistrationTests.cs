@@ -24,6 +24,7 @@ namespace Tests
         {
             if (key != null)
             {
+                Directory.CreateDirectory(GlobalVariables.tmpFolder);
                 File.WriteAllText(GlobalVariables.KeyFile, key);
             }
             using (MainForm form = Harness.ShowMainForm())
