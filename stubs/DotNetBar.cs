@@ -114,7 +114,8 @@ namespace DevComponents.DotNetBar
 
         private static void Show(Control parent, string message, Color tint, int timeoutInterval, eToastPosition toastPosition)
         {
-            Label toast = new Label { AutoSize = true, Text = message, BackColor = tint, BorderStyle = BorderStyle.FixedSingle, Padding = new Padding(8) };
+            // Compatible text rendering: Mono then sizes the label for its border, so a whole line of text fits and is drawn.
+            Label toast = new Label { AutoSize = true, UseCompatibleTextRendering = true, Text = message, BackColor = tint, BorderStyle = BorderStyle.FixedSingle, Padding = new Padding(8) };
             parent.Controls.Add(toast);
             toast.Size = toast.PreferredSize;
             toast.Location = new Point(Math.Max(0, parent.ClientSize.Width - toast.Width - 10),
