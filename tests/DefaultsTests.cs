@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -40,6 +41,7 @@ namespace Tests
                     Harness.Get<TextBoxX>(f, "txtMyDocuments").Text = documents + "\\";
                     Harness.Get<TextBoxX>(f, "txtHost").Text = "smtp.example.com";
                     Harness.Get<IntegerInput>(f, "txtPort").Value = 2525;
+                    Harness.Get<TextBoxX>(f, "txtPassword").Text = "s3cret";
                     Harness.Get<ButtonX>(f, "btnSaveLocations").PerformClick();
                     f.Close();
                     return true;
@@ -47,6 +49,7 @@ namespace Tests
                 Harness.FindButton(form, "Defaults").PerformClick();
             }
             Assert.False(Settings.Default.first_time_setup);
+            Assert.DoesNotContain("s3cret", Settings.Default.email_password);
 
             using (Defaults defaults = ShowDefaults())
             {
@@ -54,6 +57,7 @@ namespace Tests
                 Assert.Equal(documents + "\\", myDocuments.Text);
                 Assert.Equal("smtp.example.com", Harness.Get<TextBoxX>(defaults, "txtHost").Text);
                 Assert.Equal(2525, Harness.Get<IntegerInput>(defaults, "txtPort").Value);
+                Assert.Equal("s3cret", Harness.Get<TextBoxX>(defaults, "txtPassword").Text);
 
                 var shown = Harness.CloseMessageBox("Yes");
                 Harness.Get<ButtonX>(defaults, "btnDefaults").PerformClick();
@@ -95,6 +99,8 @@ namespace Tests
                 Harness.Get<TextBoxX>(defaults, "txtHost").Text = "127.0.0.1";
                 Harness.Get<IntegerInput>(defaults, "txtPort").Value = server.Port;
                 Harness.Get<TextBoxX>(defaults, "txtEmailAddress").Text = "me@example.com";
+                Harness.Get<TextBoxX>(defaults, "txtUsername").Text = "me";
+                Harness.Get<TextBoxX>(defaults, "txtPassword").Text = "s3cret";
                 Harness.Get<ButtonX>(defaults, "btnSaveLocations").PerformClick();
 
                 var shown = Harness.CloseMessageBox();
@@ -102,6 +108,7 @@ namespace Tests
                 Assert.Equal("The Test Email was sent Successfully!", shown());
                 string mail = server.Received();
                 Assert.Contains("RCPT TO:<me@example.com>", mail);
+                Assert.Contains(Convert.ToBase64String(Encoding.UTF8.GetBytes("s3cret")), mail);
                 Assert.Contains("Subject: Personal Backup Utility (Test Email) Test Message", mail);
                 Assert.Contains("text/html", mail);
                 Assert.Contains("If you received this email your settings are working correctly:<br><br>", mail);

@@ -170,7 +170,7 @@ namespace Tests
         }
     }
 
-    /// <summary>An SMTP server on 127.0.0.1 that answers one session and keeps what the client sent.</summary>
+    /// <summary>An SMTP server on 127.0.0.1 that answers one session, taking any AUTH LOGIN, and keeps what the client sent.</summary>
     sealed class MailServer : IDisposable
     {
         private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
@@ -202,9 +202,16 @@ namespace Tests
             {
                 writer.WriteLine("220 localhost ready");
                 bool data = false;
+                int login = 0;
                 for (string line = reader.ReadLine(); line != null; line = reader.ReadLine())
                 {
                     received.Add(line);
+                    if (login > 0)
+                    {
+                        // AUTH LOGIN: the user name, then the password, each in Base64.
+                        writer.WriteLine(--login > 0 ? "334 UGFzc3dvcmQ6" : "235 ok");
+                        continue;
+                    }
                     if (data)
                     {
                         data = line != ".";
@@ -215,7 +222,12 @@ namespace Tests
                         continue;
                     }
                     string command = line.Split(' ')[0].ToUpperInvariant();
-                    writer.WriteLine(command == "DATA" ? "354 go ahead" : command == "QUIT" ? "221 bye" : "250 ok");
+                    if (command == "EHLO")
+                    {
+                        writer.WriteLine("250-localhost");
+                    }
+                    login = command == "AUTH" ? 2 : 0;
+                    writer.WriteLine(command == "EHLO" ? "250 AUTH LOGIN" : command == "AUTH" ? "334 VXNlcm5hbWU6" : command == "DATA" ? "354 go ahead" : command == "QUIT" ? "221 bye" : "250 ok");
                     data = command == "DATA";
                     if (command == "QUIT")
                     {

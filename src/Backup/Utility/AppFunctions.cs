@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Net.NetworkInformation;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using Personal.Backup.Utility.Classes;
 using Personal.Backup.Utility.Properties;
@@ -54,6 +56,29 @@ namespace Personal.Backup.Utility
         public static string Decrypt(string value)
         {
             throw new NotSupportedException("Decrypting registration data is not supported in this build.");
+        }
+
+        /// <summary>
+        /// The mail password in the form it is saved in: encrypted for this user (DPAPI), as Base64.
+        /// </summary>
+        public static string ProtectPassword(string password)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null, DataProtectionScope.CurrentUser));
+        }
+
+        /// <summary>
+        /// The mail password from its saved form. A value saved before passwords were encrypted is returned as it is.
+        /// </summary>
+        public static string UnprotectPassword(string saved)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(saved), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception ex) when (ex is FormatException || ex is CryptographicException)
+            {
+                return saved;
+            }
         }
 
         public static bool CheckForInternetConnection()

@@ -18,7 +18,7 @@ namespace Personal.Backup.Utility
                 using (MailMessage mail = new MailMessage(Settings.Default.email_address, to, subject, body) { IsBodyHtml = true })
                 using (SmtpClient client = new SmtpClient(Settings.Default.email_server, Settings.Default.email_port))
                 {
-                    client.Credentials = new NetworkCredential(Settings.Default.email_username, Settings.Default.email_password);
+                    client.Credentials = new NetworkCredential(Settings.Default.email_username, AppFunctions.UnprotectPassword(Settings.Default.email_password));
                     client.Send(mail);
                 }
                 return "success";

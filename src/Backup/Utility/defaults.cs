@@ -171,7 +171,7 @@ namespace Personal.Backup.Utility
                 cbEmailNotifications.Checked = Properties.Settings.Default.email_notification;
                 txtHost.Text = Properties.Settings.Default.email_server;
                 txtUsername.Text = Properties.Settings.Default.email_username;
-                txtPassword.Text = Properties.Settings.Default.email_password;
+                txtPassword.Text = AppFunctions.UnprotectPassword(Properties.Settings.Default.email_password);
                 txtPort.Value = Properties.Settings.Default.email_port;
                 cbNotifySuccess.Checked = Properties.Settings.Default.notify_success;
                 cbNotifyError.Checked = Properties.Settings.Default.notify_failure;
@@ -196,7 +196,7 @@ namespace Personal.Backup.Utility
                 Properties.Settings.Default.email_notification = cbEmailNotifications.Checked;
                 Properties.Settings.Default.email_server = txtHost.Text;
                 Properties.Settings.Default.email_username = txtUsername.Text;
-                Properties.Settings.Default.email_password = txtPassword.Text;
+                Properties.Settings.Default.email_password = AppFunctions.ProtectPassword(txtPassword.Text);
                 // The designer limits txtPort to 0 through 65535.
                 Properties.Settings.Default.email_port = txtPort.Value;
                 Properties.Settings.Default.notify_success = cbNotifySuccess.Checked;
