@@ -93,20 +93,28 @@ namespace Tests
             using (MainForm form = Harness.ShowMainForm())
             {
                 GlobalVariables.Validated = true;
+                SaveSelection(form, backup);
+                ButtonX backupNow = Harness.Get<ButtonX>(form, "btnBackup");
                 CheckBoxX other = Harness.Get<CheckBoxX>(form, "cboOther");
                 ListBox folders = Harness.Get<ListBox>(form, "lsbOther");
                 ButtonX remove = Harness.Get<ButtonX>(form, "btnRemove");
                 other.Checked = true;
                 Assert.True(Harness.Get<ButtonX>(form, "btnFolder").Enabled && folders.Enabled);
+                Assert.False(backupNow.Enabled);
 
-                folders.Items.AddRange(new object[] { documents + "\\", desktop + "\\" });
+                folders.Items.AddRange(new object[] { documents + "\\", desktop + "\\", log + "\\" });
                 folders.SelectedIndex = 0;
                 Assert.True(remove.Enabled);
                 remove.PerformClick();
                 Harness.Get<ButtonX>(form, "btnSaveFiles").PerformClick();
+                Assert.True(backupNow.Enabled);
+                folders.SelectedIndex = 0;
+                remove.PerformClick();
+                Assert.False(backupNow.Enabled);
+                Harness.Get<ButtonX>(form, "btnSaveFiles").PerformClick();
 
                 Assert.True(Settings.Default.other);
-                Assert.Equal(new[] { desktop + "\\" }, Settings.Default.other_value.Cast<string>());
+                Assert.Equal(new[] { log + "\\" }, Settings.Default.other_value.Cast<string>());
             }
         }
 

@@ -27,6 +27,8 @@ namespace Tests
                 Directory.CreateDirectory(GlobalVariables.tmpFolder);
                 File.WriteAllText(GlobalVariables.KeyFile, key);
             }
+            Settings.Default.my_documents = true;
+            Settings.Default.backup_location = Harness.Folder("backup");
             using (MainForm form = Harness.ShowMainForm())
             {
                 Assert.False(GlobalVariables.Validated);
@@ -36,6 +38,7 @@ namespace Tests
                 other.Checked = true;
                 Assert.Equal(Message, shown());
                 Assert.False(other.Checked);
+                Assert.True(Harness.Get<ButtonX>(form, "btnBackup").Enabled);
 
                 Harness.Get<CheckBoxX>(form, "cbEnable").Checked = true;
                 shown = Harness.CloseMessageBox();

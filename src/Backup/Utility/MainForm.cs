@@ -416,6 +416,11 @@ namespace Personal.Backup.Utility
                 DevComponents.DotNetBar.ToastNotification.Show(this, ex.Message, null, 5000, DevComponents.DotNetBar.eToastGlowColor.Red, DevComponents.DotNetBar.eToastPosition.TopRight);
                 LogWriter.LogWrite(DateTime.Now + "-> Error Occurred: " + ex);
             }
+            //Ticking or unticking Other changes what Backup Now copies, unless it only goes back to the saved value
+            if (!loading && cboOther.Checked != Settings.Default.other)
+            {
+                Dirty = true;
+            }
             checkDirty();
         }
 
@@ -430,6 +435,7 @@ namespace Personal.Backup.Utility
                     path = dlg.SelectedPath;
                     //Add Folder Location
                     lsbOther.Items.Add(path + "\\");
+                    Dirty = true;
                 }
             }
             catch (Exception ex)
@@ -463,6 +469,7 @@ namespace Personal.Backup.Utility
                 {
                     lsbOther.Items.RemoveAt(lsbOther.SelectedIndices[i]);
                 }
+                Dirty = true;
             }
             catch (Exception ex)
             {
