@@ -417,7 +417,7 @@ namespace Personal.Backup.Utility
             this.lsbOther.FormattingEnabled = true;
             this.lsbOther.Name = "lsbOther";
             this.lsbOther.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
-            this.lsbOther.SelectedIndexChanged += new System.EventHandler(this.lbOther_SelectedIndexChanged);
+            this.lsbOther.SelectedIndexChanged += new System.EventHandler(this.lsbOther_SelectedIndexChanged);
             // 
             // btnFolder
             // 

@@ -380,11 +380,11 @@ namespace Personal.Backup.Utility
             }
         }
 
-        private void toggleValue(bool p)
+        private void toggleValue(bool visible)
         {
             try
             {
-                dtiValue.Visible = lblDay.Visible = p;
+                dtiValue.Visible = lblDay.Visible = visible;
             }
             catch (Exception ex)
             {
@@ -446,7 +446,7 @@ namespace Personal.Backup.Utility
             checkDirty();
         }
 
-        private void lbOther_SelectedIndexChanged(object sender, EventArgs e)
+        private void lsbOther_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
@@ -661,20 +661,20 @@ namespace Personal.Backup.Utility
 
         }
 
-        private void KillApp(string ProcessName)
+        private void KillApp(string processName)
         {
             try
             {
-                Process[] havanaAppList = Process.GetProcessesByName(ProcessName);
-                foreach (Process tmpProcess in havanaAppList)
+                Process[] processes = Process.GetProcessesByName(processName);
+                foreach (Process process in processes)
                 {
-                    tmpProcess.Kill();
+                    process.Kill();
                 }
             }
             catch (Exception ex)
             {
                 DevComponents.DotNetBar.ToastNotification.Show(this, ex.Message, null, 5000, DevComponents.DotNetBar.eToastGlowColor.Red, DevComponents.DotNetBar.eToastPosition.TopRight);
-                LogWriter.LogWrite(DateTime.Now + "-> Error Occurred While Trying to exit application: " + ProcessName + " " + ex);
+                LogWriter.LogWrite(DateTime.Now + "-> Error Occurred While Trying to exit application: " + processName + " " + ex);
                 AppFunctions.HasErrorsLogged = true;
             }
         }
