@@ -5,16 +5,16 @@ namespace Personal.Backup.Utility {
 
     public class LogWriter {
 
-        static string m_exePath = string.Empty;
+        static string m_logFolder = string.Empty;
         /// <summary>
         /// The folder is reread from settings on each write, so a new log location applies to the
         /// next entry.
         /// </summary>
         public static void LogWrite (string logMessage) {
-            m_exePath = Properties.Settings.Default.output_log_location;
+            m_logFolder = Properties.Settings.Default.output_log_location;
             try {
                 // AppendText creates log.txt when it is missing and otherwise adds to its end.
-                using (StreamWriter w = File.AppendText (m_exePath + "\\log.txt")) {
+                using (StreamWriter w = File.AppendText (m_logFolder + "\\log.txt")) {
                     LogWriter.Log (logMessage, w);
 
                 }
@@ -38,11 +38,11 @@ namespace Personal.Backup.Utility {
 
         public static void clearLog () {
 
-            m_exePath = Properties.Settings.Default.output_log_location;
+            m_logFolder = Properties.Settings.Default.output_log_location;
             try {
                 // File.Create cuts an existing log to zero length; the empty using block only
                 // releases the handle at once.
-                using (FileStream w = File.Create (m_exePath + "\\log.txt")) {
+                using (FileStream w = File.Create (m_logFolder + "\\log.txt")) {
                 }
             } catch (Exception ex) {
                 LogWriter.LogWrite (DateTime.Now + "-> Error Occurred: " + ex);
