@@ -142,12 +142,12 @@ namespace Personal.Backup.Utility {
             }
         }
 
-        public static void RemoveTrigger (string trigger) {
+        public static void RemoveTrigger (string taskName) {
             using (TaskService ts = new TaskService ()) {
                 try {
                     // The true argument makes a missing task throw; the empty catch treats that as
                     // nothing to remove.
-                    ts.RootFolder.DeleteTask (trigger, true);
+                    ts.RootFolder.DeleteTask (taskName, true);
                 } catch { }
             }
         }
