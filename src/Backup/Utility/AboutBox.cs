@@ -9,12 +9,12 @@ namespace Personal.Backup.Utility
         {
             InitializeComponent();
             Assembly assembly = Assembly.GetExecutingAssembly();
-            string product = ((AssemblyProductAttribute)assembly.GetCustomAttribute(typeof(AssemblyProductAttribute))).Product;
+            string product = assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
             Text = "About " + product;
             labelProductName.Text = product;
             labelVersion.Text = "Version " + assembly.GetName().Version;
-            labelCopyright.Text = ((AssemblyCopyrightAttribute)assembly.GetCustomAttribute(typeof(AssemblyCopyrightAttribute))).Copyright;
-            textBoxDescription.Text = ((AssemblyDescriptionAttribute)assembly.GetCustomAttribute(typeof(AssemblyDescriptionAttribute))).Description;
+            labelCopyright.Text = assembly.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright;
+            textBoxDescription.Text = assembly.GetCustomAttribute<AssemblyDescriptionAttribute>().Description;
         }
     }
 }

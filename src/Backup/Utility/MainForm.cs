@@ -300,11 +300,11 @@ namespace Personal.Backup.Utility
             {
                 cbEnable.Checked = Settings.Default.enabled;
 
-                cboRecurrence.SelectedIndex = cboRecurrence.FindStringExact((string)Settings.Default.recurrence);
+                cboRecurrence.SelectedIndex = cboRecurrence.FindStringExact(Settings.Default.recurrence);
 
-                dtiTime.Text = (Settings.Default.time != "") ? Settings.Default.time : "";
+                dtiTime.Text = Settings.Default.time;
 
-                dtiValue.Value = (Settings.Default.value != "") ? Convert.ToDateTime((string)Settings.Default.value) : DateTime.Now;
+                dtiValue.Value = (Settings.Default.value != "") ? Convert.ToDateTime(Settings.Default.value) : DateTime.Now;
             }
             catch (Exception ex)
             {
@@ -356,7 +356,7 @@ namespace Personal.Backup.Utility
 
                 item = (Item)cboRecurrence.SelectedItem;
 
-                switch (item.Name.ToString())
+                switch (item.Name)
                 {
                     case "Daily":
                         toggleValue(false);
@@ -395,7 +395,7 @@ namespace Personal.Backup.Utility
 
         private void cbEnable_CheckedChanged(object sender, EventArgs e)
         {
-            dtiTime.Enabled = dtiValue.Enabled = cboRecurrence.Enabled = (cbEnable.Checked) ? true : false;
+            dtiTime.Enabled = dtiValue.Enabled = cboRecurrence.Enabled = cbEnable.Checked;
         }
 
         private void cboOther_CheckedChanged(object sender, EventArgs e)

@@ -75,7 +75,7 @@ namespace Personal.Backup.Utility {
                     date = Convert.ToDateTime (Properties.Settings.Default.value);
                     // A value falling on a Wednesday, for example, yields a trigger that fires on
                     // Wednesdays only.
-                    switch ((date.DayOfWeek).ToString ()) {
+                    switch (date.DayOfWeek.ToString ()) {
                         case "Monday":
                             wt.DaysOfWeek = DaysOfTheWeek.Monday;
                             break;
