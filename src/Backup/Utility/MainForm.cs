@@ -428,13 +428,11 @@ namespace Personal.Backup.Utility
         {
             try
             {
-                string path = "";
                 FolderBrowserDialog dlg = new FolderBrowserDialog();
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    path = dlg.SelectedPath;
                     //Add Folder Location
-                    lsbOther.Items.Add(path + "\\");
+                    lsbOther.Items.Add(dlg.SelectedPath + "\\");
                     Dirty = true;
                 }
             }
@@ -683,12 +681,10 @@ namespace Personal.Backup.Utility
         {
             try
             {
-                string path = "";
                 FolderBrowserDialog dlg = new FolderBrowserDialog();
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    path = dlg.SelectedPath;
-                    txtBackupLocation.Text = path + "\\";
+                    txtBackupLocation.Text = dlg.SelectedPath + "\\";
                 }
             }
             catch (Exception ex)

@@ -21,17 +21,15 @@ namespace Personal.Backup.Utility
             //Select My Documents folder
             try
             {
-                string the_path = "";
                 FolderBrowserDialog fb = new FolderBrowserDialog();
                 // If the dialog is cancelled, the text box keeps its current path.
                 if (fb.ShowDialog() == DialogResult.OK)
                 {
                     //Full Path of folder selected
-                    the_path = fb.SelectedPath;
                     // A trailing backslash is added to the folder the user picked, so stored paths
                     // end in "\". For example, C:\Users\Me\Documents becomes
                     // C:\Users\Me\Documents\.
-                    txtMyDocuments.Text = the_path + "\\";
+                    txtMyDocuments.Text = fb.SelectedPath + "\\";
                 }
             }
             catch (Exception ex)
@@ -46,13 +44,11 @@ namespace Personal.Backup.Utility
             //Select Desktop folder
             try
             {
-                string the_path = "";
                 FolderBrowserDialog fb = new FolderBrowserDialog();
                 if (fb.ShowDialog() == DialogResult.OK)
                 {
                     //Full Path of folder selected
-                    the_path = fb.SelectedPath;
-                    txtMyDesktop.Text = the_path + "\\";
+                    txtMyDesktop.Text = fb.SelectedPath + "\\";
                 }
             }
             catch (Exception ex)
@@ -66,13 +62,11 @@ namespace Personal.Backup.Utility
             //Select FireFox folder
             try
             {
-                string the_path = "";
                 FolderBrowserDialog fb = new FolderBrowserDialog();
                 if (fb.ShowDialog() == DialogResult.OK)
                 {
                     //Full Path of folder selected
-                    the_path = fb.SelectedPath;
-                    txtFireFox.Text = the_path + "\\";
+                    txtFireFox.Text = fb.SelectedPath + "\\";
                 }
             }
             catch (Exception ex)
@@ -86,13 +80,11 @@ namespace Personal.Backup.Utility
             //Select Output Log folder
             try
             {
-                string the_path = "";
                 FolderBrowserDialog fb = new FolderBrowserDialog();
                 if (fb.ShowDialog() == DialogResult.OK)
                 {
                     //Full Path of folder selected
-                    the_path = fb.SelectedPath;
-                    txtOutputLog.Text = the_path + "\\";
+                    txtOutputLog.Text = fb.SelectedPath + "\\";
                 }
             }
             catch (Exception ex)
